@@ -29,9 +29,13 @@ public class LoadingEkrani : MonoBehaviour
         }
 
         instance.gameObject.SetActive(true);
+        // Each call starts its fade from an opaque panel.
+        Color renk = instance.panel.color;
+        renk.a = 1;
+        instance.panel.color = renk;
         instance.loadingIslemi = SceneManager.LoadSceneAsync(levelAdi);
-        // The scene loads in the background, but activation stays held until allowSceneActivation
-        // is set to true.
+        // The scene loads in the background, but activation stays held until the overlay's first
+        // Update sets allowSceneActivation to true.
         instance.loadingIslemi.allowSceneActivation = false;
     }
 
@@ -43,15 +47,15 @@ public class LoadingEkrani : MonoBehaviour
 	
 	// Update is called once per frame
 	void Update () {
+        // The overlay covers the screen now, so the held scene may activate under it.
+        loadingIslemi.allowSceneActivation = true;
+
         //Siyahlığı değiştir
         Color renk = panel.color;
         // Alpha drops by animasyonHizi per second. At 1.25, a fully opaque panel is clear after
         // 0.8 s.
         renk.a -= animasyonHizi * Time.deltaTime;
         panel.color = renk;
-        // This second step changes only the local copy, so the check below compares a value one
-        // frame-step lower than the panel's actual alpha.
-        renk.a -= animasyonHizi * Time.deltaTime;
 
 
         // Deactivating stops Update, so the fade runs again only after LevelYukle reactivates the
