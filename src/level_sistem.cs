@@ -24,13 +24,13 @@ public class level_sistem : MonoBehaviour {
 			level_yazı.text ="01";
 			clup_resim.fillAmount=0.1f;
 		}
-		else if (para_level>5000 && para_level<=15000) {
+		else if (para_level>5000 && para_level<=10000) {
 			level.value=0.15f;
 			level_deger=2;
 			level_yazı.text ="02";
 			clup_resim.fillAmount=0.15f;
 		}
-		else if(para_level>5000 && para_level<=15000){
+		else if(para_level>10000 && para_level<=15000){
 			level.value=0.2f;
 			level_deger=3;
 			level_yazı.text ="03";
