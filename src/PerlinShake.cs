@@ -18,6 +18,12 @@ public class PerlinShake : MonoBehaviour
     private Vector3 originalPos;
     private Quaternion originalRot;
 
+    void Start()
+    {
+        // Each shake starts from, and returns to, the camera's own rotation.
+        originalRot = transform.localRotation;
+    }
+
     void Update()
     {
             StopAllCoroutines();
