@@ -103,75 +103,9 @@ public partial class modifiye_pro : MonoBehaviour
         // A missing key reads as 0, which is treated as the first launch.
         ilk_oyun=PlayerPrefs.GetInt("ilk_oyun");
 
-        para=PlayerPrefs.GetInt("para");
-
-        renk_degerler[0]=PlayerPrefs.GetInt("renk_degerler_araba1");
-        renk_degerler[1]=PlayerPrefs.GetInt("renk_degerler_araba2");
-        renk_degerler[2]=PlayerPrefs.GetInt("renk_degerler_araba3");
-        renk_degerler[3]=PlayerPrefs.GetInt("renk_degerler_araba4");
-        renk_degerler[4]=PlayerPrefs.GetInt("renk_degerler_araba5");
-        renk_degerler[5]=PlayerPrefs.GetInt("renk_degerler_araba6");
-        renk_degerler[6]=PlayerPrefs.GetInt("renk_degerler_araba7");
-        renk_degerler[7]=PlayerPrefs.GetInt("renk_degerler_araba8");
-
-        jant_renk_degerler[0]=PlayerPrefs.GetInt("jant_renk_degerler_araba1");
-        jant_renk_degerler[1]=PlayerPrefs.GetInt("jant_renk_degerler_araba2");
-        jant_renk_degerler[2]=PlayerPrefs.GetInt("jant_renk_degerler_araba3");
-        jant_renk_degerler[3]=PlayerPrefs.GetInt("jant_renk_degerler_araba4");
-        jant_renk_degerler[4]=PlayerPrefs.GetInt("jant_renk_degerler_araba5");
-        jant_renk_degerler[5]=PlayerPrefs.GetInt("jant_renk_degerler_araba6");
-        jant_renk_degerler[6]=PlayerPrefs.GetInt("jant_renk_degerler_araba7");
-        jant_renk_degerler[7]=PlayerPrefs.GetInt("jant_renk_degerler_araba8");
-
-        // This must run after both colour arrays are filled, because it indexes renk with them. On
-        // first launch both arrays hold 0 here, so renk[0] is applied briefly until the
-        // first-launch block paints everything with renk[4].
-        renk_boyama();
-
-        spoiler_degerler[0]=PlayerPrefs.GetInt("spoiler_degerler_araba1");
-        spoiler_degerler[1]=PlayerPrefs.GetInt("spoiler_degerler_araba2");
-        spoiler_degerler[2]=PlayerPrefs.GetInt("spoiler_degerler_araba3");
-        spoiler_degerler[3]=PlayerPrefs.GetInt("spoiler_degerler_araba4");
-        spoiler_degerler[4]=PlayerPrefs.GetInt("spoiler_degerler_araba5");
-        spoiler_degerler[5]=PlayerPrefs.GetInt("spoiler_degerler_araba6");
-        spoiler_degerler[6]=PlayerPrefs.GetInt("spoiler_degerler_araba7");
-        spoiler_degerler[7]=PlayerPrefs.GetInt("spoiler_degerler_araba8");
-
-        // This runs with whatever spoiler_degerler holds. On first launch that is 0 for every car,
-        // so spoiler index 0 is shown on each car this session even though 12 is saved as the
-        // default below.
-        spoiler_kayıt();
-
-        sticker_degerler[0]=PlayerPrefs.GetInt("sticker_degerler_araba1");
-        sticker_degerler[1]=PlayerPrefs.GetInt("sticker_degerler_araba2");
-        sticker_degerler[2]=PlayerPrefs.GetInt("sticker_degerler_araba3");
-        sticker_degerler[3]=PlayerPrefs.GetInt("sticker_degerler_araba4");
-        sticker_degerler[4]=PlayerPrefs.GetInt("sticker_degerler_araba5");
-        sticker_degerler[5]=PlayerPrefs.GetInt("sticker_degerler_araba6");
-        sticker_degerler[6]=PlayerPrefs.GetInt("sticker_degerler_araba7");
-        sticker_degerler[7]=PlayerPrefs.GetInt("sticker_degerler_araba8");
-
-        // The first car's value is written as 1 on every start before being read back, so
-        // araba_degerler[0] is always 1 regardless of what was stored.
-        PlayerPrefs.SetInt("araba1_deger",1);
-
-        araba_degerler[0]=PlayerPrefs.GetInt("araba1_deger");
-        araba_degerler[1]=PlayerPrefs.GetInt("araba2_deger");
-        araba_degerler[2]=PlayerPrefs.GetInt("araba3_deger");
-        araba_degerler[3]=PlayerPrefs.GetInt("araba4_deger");
-        araba_degerler[4]=PlayerPrefs.GetInt("araba5_deger");
-        araba_degerler[5]=PlayerPrefs.GetInt("araba6_deger");
-        araba_degerler[6]=PlayerPrefs.GetInt("araba7_deger");
-        araba_degerler[7]=PlayerPrefs.GetInt("araba8_deger");
-
-        // On first launch sticker_degerler is still all 0, so texture index 0 goes onto every car
-        // this session. The saved default of 18 is used only from the next start.
-        sticker_montage();
-
-        // On first launch every saved key is missing, so PlayerPrefs.GetInt returned 0 for
-        // everything loaded above. This block then writes the defaults. Because it runs after
-        // renk_boyama, spoiler_kayıt and sticker_montage, only the colours are corrected on screen
-        // now. The spoiler and sticker defaults take effect the next time this screen starts.
+        // On first launch every saved key is missing, so this block writes the defaults before
+        // anything is read. The reads below then load them, and renk_boyama, spoiler_kayıt and
+        // sticker_montage show them from the first screen on.
         if(ilk_oyun==0)
         {
             // The default colour index 4 requires renk to have at least five entries.
@@ -194,7 +128,7 @@ public partial class modifiye_pro : MonoBehaviour
             jant_material[7].color=renk[4];
 
             // The saved indices must match the colour just applied, so that renk_boyama and Update
-            // read 4 on later starts.
+            // read 4 from this start on.
             PlayerPrefs.SetInt("renk_degerler_araba1",4);
             PlayerPrefs.SetInt("renk_degerler_araba2",4);
             PlayerPrefs.SetInt("renk_degerler_araba3",4);
@@ -236,6 +170,66 @@ public partial class modifiye_pro : MonoBehaviour
             // line.
             PlayerPrefs.SetInt("ilk_oyun",1);
         }
+
+        para=PlayerPrefs.GetInt("para");
+
+        renk_degerler[0]=PlayerPrefs.GetInt("renk_degerler_araba1");
+        renk_degerler[1]=PlayerPrefs.GetInt("renk_degerler_araba2");
+        renk_degerler[2]=PlayerPrefs.GetInt("renk_degerler_araba3");
+        renk_degerler[3]=PlayerPrefs.GetInt("renk_degerler_araba4");
+        renk_degerler[4]=PlayerPrefs.GetInt("renk_degerler_araba5");
+        renk_degerler[5]=PlayerPrefs.GetInt("renk_degerler_araba6");
+        renk_degerler[6]=PlayerPrefs.GetInt("renk_degerler_araba7");
+        renk_degerler[7]=PlayerPrefs.GetInt("renk_degerler_araba8");
+
+        jant_renk_degerler[0]=PlayerPrefs.GetInt("jant_renk_degerler_araba1");
+        jant_renk_degerler[1]=PlayerPrefs.GetInt("jant_renk_degerler_araba2");
+        jant_renk_degerler[2]=PlayerPrefs.GetInt("jant_renk_degerler_araba3");
+        jant_renk_degerler[3]=PlayerPrefs.GetInt("jant_renk_degerler_araba4");
+        jant_renk_degerler[4]=PlayerPrefs.GetInt("jant_renk_degerler_araba5");
+        jant_renk_degerler[5]=PlayerPrefs.GetInt("jant_renk_degerler_araba6");
+        jant_renk_degerler[6]=PlayerPrefs.GetInt("jant_renk_degerler_araba7");
+        jant_renk_degerler[7]=PlayerPrefs.GetInt("jant_renk_degerler_araba8");
+
+        // This must run after both colour arrays are filled, because it indexes renk with them.
+        renk_boyama();
+
+        spoiler_degerler[0]=PlayerPrefs.GetInt("spoiler_degerler_araba1");
+        spoiler_degerler[1]=PlayerPrefs.GetInt("spoiler_degerler_araba2");
+        spoiler_degerler[2]=PlayerPrefs.GetInt("spoiler_degerler_araba3");
+        spoiler_degerler[3]=PlayerPrefs.GetInt("spoiler_degerler_araba4");
+        spoiler_degerler[4]=PlayerPrefs.GetInt("spoiler_degerler_araba5");
+        spoiler_degerler[5]=PlayerPrefs.GetInt("spoiler_degerler_araba6");
+        spoiler_degerler[6]=PlayerPrefs.GetInt("spoiler_degerler_araba7");
+        spoiler_degerler[7]=PlayerPrefs.GetInt("spoiler_degerler_araba8");
+
+        // This shows whatever spoiler_degerler holds: on first launch the default 12, no spoiler.
+        spoiler_kayıt();
+
+        sticker_degerler[0]=PlayerPrefs.GetInt("sticker_degerler_araba1");
+        sticker_degerler[1]=PlayerPrefs.GetInt("sticker_degerler_araba2");
+        sticker_degerler[2]=PlayerPrefs.GetInt("sticker_degerler_araba3");
+        sticker_degerler[3]=PlayerPrefs.GetInt("sticker_degerler_araba4");
+        sticker_degerler[4]=PlayerPrefs.GetInt("sticker_degerler_araba5");
+        sticker_degerler[5]=PlayerPrefs.GetInt("sticker_degerler_araba6");
+        sticker_degerler[6]=PlayerPrefs.GetInt("sticker_degerler_araba7");
+        sticker_degerler[7]=PlayerPrefs.GetInt("sticker_degerler_araba8");
+
+        // The first car's value is written as 1 on every start before being read back, so
+        // araba_degerler[0] is always 1 regardless of what was stored.
+        PlayerPrefs.SetInt("araba1_deger",1);
+
+        araba_degerler[0]=PlayerPrefs.GetInt("araba1_deger");
+        araba_degerler[1]=PlayerPrefs.GetInt("araba2_deger");
+        araba_degerler[2]=PlayerPrefs.GetInt("araba3_deger");
+        araba_degerler[3]=PlayerPrefs.GetInt("araba4_deger");
+        araba_degerler[4]=PlayerPrefs.GetInt("araba5_deger");
+        araba_degerler[5]=PlayerPrefs.GetInt("araba6_deger");
+        araba_degerler[6]=PlayerPrefs.GetInt("araba7_deger");
+        araba_degerler[7]=PlayerPrefs.GetInt("araba8_deger");
+
+        // On first launch sticker_degerler holds the default 18 for every car.
+        sticker_montage();
 	}
 	
 	// Update is called once per frame
