@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using Object = UnityEngine.Object;
 
 public class RaceTests
 {
@@ -74,5 +74,51 @@ public class RaceTests
 
         Play.Run("set RCC_CarControllerV3.NoS 6");
         Assert.True(Turn(camera.eulerAngles.x, own.x) + Turn(camera.eulerAngles.y, own.y) + Turn(camera.eulerAngles.z, own.z) < 0.01f);
+    }
+
+    [Fact]
+    public void A_pickup_reveals_the_next_point_adds_bonus_time_and_shows_the_text_until_it_has_faded()
+    {
+        Play.Open("diesel");
+        var points = Play.Find<ParticleOptimization>().transform;
+        Assert.Equal(new[] { true, false, false }, new[] { Active(points, 0), Active(points, 1), Active(points, 2) });
+
+        Play.Run("enter bonus1");
+        Assert.True(Active(points, 1));
+        Assert.False(GameObject.Find("nokta1").transform.GetChild(1).gameObject.activeSelf);
+        Assert.All(Object.FindObjectsOfType<RCC_WheelCollider>(), wheel => Assert.Equal(6.3f, wheel.timer));
+        Assert.NotNull(GameObject.Find("sure_yazi"));
+
+        Play.Run("wait 1.1");
+        Assert.Null(GameObject.Find("sure_yazi"));
+    }
+
+    [Fact]
+    public void The_last_pickup_hides_its_whole_point_and_adds_no_time()
+    {
+        Play.Open("diesel");
+        Play.Run("enter bonus1", "enter bonus2", "enter bonus3");
+        var points = Play.Find<ParticleOptimization>().transform;
+        Assert.False(Active(points, 2));
+        Assert.All(Object.FindObjectsOfType<RCC_WheelCollider>(), wheel => Assert.Equal(12.6f, wheel.timer));
+    }
+
+    [Fact]
+    public void The_first_three_rings_are_active()
+    {
+        Play.Open("diesel");
+        var rings = Play.Find<particleManager>().transform;
+        Assert.Equal(new[] { true, true, true, false, false }, new[] { Active(rings, 0), Active(rings, 1), Active(rings, 2), Active(rings, 3), Active(rings, 4) });
+    }
+
+    [Fact]
+    public void Holding_s_saves_a_screenshot()
+    {
+        Play.Open("diesel");
+        File.Delete("Screenshot.png");
+        Play.Run("wait 0.1");
+        Assert.False(File.Exists("Screenshot.png"));
+        Play.Run("hold S 2");
+        Assert.True(File.Exists("Screenshot.png"));
     }
 }
