@@ -20,14 +20,19 @@ public static class Commands
         var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
         if (words.Length == 0) return Describe();
         var shot = File.GetLastWriteTimeUtc("Screenshot.png");
-        string error = words[0] switch
+        string error;
+        try
         {
-            "hold" => Hold(words),
-            "wait" => Wait(words),
-            "enter" => Enter(words),
-            "set" => Set(words),
-            _ => Click(words[0], words.Length > 1 ? words[1] : null),
-        };
+            error = words[0] switch
+            {
+                "hold" => Hold(words),
+                "wait" => Wait(words),
+                "enter" => Enter(words),
+                "set" => Set(words),
+                _ => Click(words[0], words.Length > 1 ? words[1] : null),
+            };
+        }
+        catch (FormatException e) { error = $"{words[0]}: {e.Message}"; }
         if (error != null) return error;
         var state = Describe();
         return File.GetLastWriteTimeUtc("Screenshot.png") != shot ? state + " screenshot=Screenshot.png" : state;

@@ -185,18 +185,3 @@ public static class Scenes
         Add<ads_free_mod>("reklam").gameId = "yaris";
     }
 }
-
-/// <summary>
-/// Stands in for the fade clip that the editor's animation plays on the bonus text: while the
-/// text shows, it goes from opaque to clear in one second.
-/// </summary>
-public class TextFade : MonoBehaviour
-{
-    void Update()
-    {
-        var text = GetComponent<Text>();
-        Color colour = text.color;
-        colour.a = Math.Max(0f, colour.a - Time.deltaTime);
-        text.color = colour;
-    }
-}
