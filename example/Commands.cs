@@ -92,11 +92,12 @@ public static class Commands
         else
         {
             var targets = Object.FindObjectsOfType<MonoBehaviour>()
-                .Where(b => (className == null || b.GetType().Name == className) && b.GetType().GetMethod(methodName, Declared) != null).ToList();
+                .Where(b => className == null || b.GetType().Name == className)
+                .Select(b => (behaviour: b, method: b.GetType().GetMethod(methodName, Declared)))
+                .Where(t => t.method != null).ToList();
             if (targets.Count == 0) return $"unknown command or method: {name}";
             if (targets.Count > 1) return $"{name}: more than one component has it; name the class";
-            var method = targets[0].GetType().GetMethod(methodName, Declared);
-            targets[0].gameObject.SendMessage(methodName, Arguments(method, arg)?[0]);
+            targets[0].behaviour.gameObject.SendMessage(methodName, Arguments(targets[0].method, arg)?[0]);
         }
         EngineHost.Frame();
         return null;
