@@ -110,12 +110,19 @@ public partial class modifiye_pro : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Handler for the orange body swatch, palette entry 7. It writes no swatch backing, so
-	/// whichever backing was lit before stays lit.
+	/// Handler for the orange body swatch, palette entry 7. It has no swatch backing of its own,
+	/// so it clears all seven and none stays lit.
 	/// </summary>
 	public void turuncu()
 	{
 		boya_ses.Play ();
+		renk_buton_arka [0].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [1].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [2].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [3].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [4].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [5].color = new Vector4 (1f,1f,1f,0f);
+		renk_buton_arka [6].color = new Vector4 (1f,1f,1f,0f);
 		// Same first-active-car rule as the black handler. renk needs at least eight entries for
 		// index 7.
 		if (arabalar [0].activeSelf == true) {

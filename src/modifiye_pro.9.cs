@@ -29,11 +29,18 @@ public partial class modifiye_pro : MonoBehaviour {
 	} 
 	/// <summary>
 	/// Handler for another rim colour button; it follows the same pattern with colour index 7, so
-	/// renk needs at least eight entries. Unlike jant_siyah, it does not change the
-	/// jant_renk_buton_arka highlights, so whichever highlight was shown before stays visible.
+	/// renk needs at least eight entries. It has no jant_renk_buton_arka highlight of its own, so
+	/// it hides all seven.
 	/// </summary>
 	public void jant_turuncu(){
 		boya_ses.Play(); 
+		jant_renk_buton_arka[0].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[1].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[2].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[3].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[4].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[5].color = new Vector4(1f,1f,1f,0f);
+		jant_renk_buton_arka[6].color = new Vector4(1f,1f,1f,0f);
 		// The first active car, checked in index order, receives renk[7]. The buy button is hidden
 		// when 7 is already that car's owned rim colour; otherwise it is shown and 7 becomes that
 		// car's pending value.
