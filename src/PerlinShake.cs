@@ -17,6 +17,7 @@ public class PerlinShake : MonoBehaviour
 
     private Vector3 originalPos;
     private Quaternion originalRot;
+    private bool shaking;
 
     void Start()
     {
@@ -26,15 +27,19 @@ public class PerlinShake : MonoBehaviour
 
     void Update()
     {
+        // A running shake keeps its elapsed time, so the damper fades it over the duration.
+        if (!shaking)
+        {
             StopAllCoroutines();
             StartCoroutine(ShakeRotation(transform, originalRot, duration, speed, magnitude, damper));
-
+        }
     }
 
     private IEnumerator ShakeRotation(Transform transform, Quaternion originalRotation, float duration, float speed, float magnitude, AnimationCurve damper = null)
     {
         var originalEuler = originalRotation.eulerAngles;
         float elapsed = 0f;
+        shaking = true;
 
         // Shake runs only while NoS is above 6 and nos_deger equals 1. Once either fails, the
         // rotation returns to originalRotation.
@@ -57,6 +62,7 @@ public class PerlinShake : MonoBehaviour
         }
 
         transform.localRotation = originalRotation;
+        shaking = false;
     }
 
 }
